@@ -40,5 +40,13 @@ namespace PowerSuite.ApplicationBase.Interface.Tests
             }
             Assert.Equal(values.Count, values.Distinct().Count());
         }
+
+        [Fact]
+        public void ApplicationStateConstants_TellTheProjectStatesApart()
+        {
+            string[] states = { ApplicationStateConstants.ProjectOpen, ApplicationStateConstants.ProjectClosed, ApplicationStateConstants.ProjectNew, ApplicationStateConstants.ProjectDirty };
+
+            Assert.Equal(states.Length, states.Distinct().Count());
+        }
     }
 }

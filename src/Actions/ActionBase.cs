@@ -233,11 +233,8 @@ namespace PowerSuite.ApplicationBase.Interface.Actions
         /// <returns></returns>
         public virtual bool Execute(object args)
         {
-            // Sets the flag but never clears it. Only the two-argument overload below resets it,
-            // in its finally block.
-            isExecuting = true;
-            
-            // The base always reports success.
+            // Leaves the flag alone: the two-argument overload below sets it and resets it in its
+            // finally block. The base always reports success.
             return true;
         }
 

@@ -14,7 +14,7 @@ namespace PowerSuite.ApplicationBase.Interface.Constants
         /// <summary>
         /// A project is Closed state
         /// </summary>
-        public const string ProjectClosed = "ProjectOpenState";
+        public const string ProjectClosed = "ProjectClosedState";
 
         /// <summary>
         /// A project is Open but never saved.
